@@ -3,6 +3,8 @@ using UnityEngine.SceneManagement;
 
 public partial class Pause : MonoBehaviour
 {
+    public GameObject Screen;
+
     /// <summary>
     /// Pause lasts only while Escape is held: press freezes time, release restores it.
     /// </summary>

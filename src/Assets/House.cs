@@ -3,6 +3,9 @@ using UnityEngine.SceneManagement;
 
 namespace Assets {
     public partial class House : MonoBehaviour { 
+        public GameObject text;
+        public GameObject hous;
+
         void OnTriggerExit2D(Collider2D other) {
             text.gameObject.SetActive(false);
             hous.gameObject.SetActive(false);
