@@ -19,9 +19,10 @@ static class Game
         house.SendMessage("OnTriggerExit2D", other);
         Console.WriteLine($"Door left: prompt {house.text.activeSelf}");
         exit.SendMessage("OnTriggerStay2D", other);
+        exit.SendMessage("Update");
         Console.WriteLine($"Space still held at the exit: scene {SceneManager.loadedScene}");
         Input.down = KeyCode.Space;
-        exit.SendMessage("OnTriggerStay2D", other);
+        exit.SendMessage("Update");
         Console.WriteLine($"Space pressed at the exit: scene {SceneManager.loadedScene}");
         Input.held = Input.down = KeyCode.Escape;
         pause.SendMessage("Update");

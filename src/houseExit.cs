@@ -3,12 +3,21 @@ using UnityEngine.SceneManagement;
 
 public class houseExit : MonoBehaviour
 {
-    /// <summary>
-    /// Space is read per physics step while any collider overlaps, so a key press between steps can
-    /// be missed.
-    /// </summary>
+    bool inside;
+
     void OnTriggerStay2D(Collider2D other) {
-        if (Input.GetKeyDown(KeyCode.Space)) {
+        inside = true;
+    }
+
+    void OnTriggerExit2D(Collider2D other) {
+        inside = false;
+    }
+
+    /// <summary>
+    /// Space is read each frame, not per physics step, while any collider overlaps.
+    /// </summary>
+    void Update() {
+        if (inside && Input.GetKeyDown(KeyCode.Space)) {
             SceneManager.LoadScene(1);
         }
     }
